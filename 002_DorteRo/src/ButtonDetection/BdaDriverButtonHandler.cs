@@ -33,10 +33,7 @@ namespace DorteRo.ButtonDetection
 
         protected override void Dispose(bool disposing)
         {
-            if (!disposing)
-            {
-                ReleaseButton();
-            }
+            ReleaseButton();
         }
     }
 

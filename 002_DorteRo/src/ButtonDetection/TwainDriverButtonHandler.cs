@@ -34,10 +34,7 @@ namespace DorteRo.ButtonDetection
 
         protected override void Dispose(bool disposing)
         {
-            if (!disposing)
-            {
-                DeinitButtonDetection();
-            }
+            DeinitButtonDetection();
         }
     }
 
