@@ -52,14 +52,14 @@ namespace Tests
         }
 
         [Fact]
-        public void JpegBufferReachesTheFrameActionAsBitmap()
+        public async Task JpegBufferReachesTheFrameActionAsBitmap()
         {
             byte[] jpeg = RedJpeg();
 
             Assert.Equal(0, HandOver(jpeg, jpeg.Length));
 
             Assert.True(FrameCame());
-            using (var bitmap = frame.Task.Result)
+            using (var bitmap = await frame.Task)
             {
                 Assert.Equal(new Size(64, 48), bitmap.Size);
                 Assert.True(bitmap.GetPixel(10, 10).R > 200);
