@@ -23,6 +23,11 @@ namespace Tests
             File.Delete(pressFile);
         }
 
+        private IButtonHandler HandlerFor(string driverType)
+        {
+            return factory.GetHandlerByDriverType((DriverType)Enum.Parse(typeof(DriverType), driverType));
+        }
+
         private void Press()
         {
             File.WriteAllText(pressFile, "");
@@ -33,7 +38,7 @@ namespace Tests
         [InlineData("Twain")]
         public void HandlerReportsAPressOnce(string driverType)
         {
-            using (var handler = factory.GetHandlerByDriverType((DriverType)Enum.Parse(typeof(DriverType), driverType)))
+            using (var handler = HandlerFor(driverType))
             {
                 Press();
 
@@ -47,7 +52,7 @@ namespace Tests
         [InlineData("Twain")]
         public void DisposingAHandlerReleasesItsDriver(string driverType)
         {
-            var handler = factory.GetHandlerByDriverType((DriverType)Enum.Parse(typeof(DriverType), driverType));
+            var handler = HandlerFor(driverType);
             handler.Dispose();
             Press();
 
