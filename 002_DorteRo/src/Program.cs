@@ -48,6 +48,9 @@ namespace DorteRo
                     grabber.BufferCB(0, buffer, bytes.Length);
                     Marshal.FreeHGlobal(buffer);
                     frameArrived.WaitOne(TimeSpan.FromSeconds(2));
+                    // Frames come a tenth of a second apart, as from a camera: the callback drops one
+                    // that comes while it still holds the frame before.
+                    Thread.Sleep(100);
                     Console.WriteLine("Snap button pressed: {0}", handler.IsButtonPressed());
                 }
                 grabber.Stop();

@@ -49,9 +49,9 @@ namespace DorteRo
                         using (var ms = new MemoryStream(buffer))
                         using (var bitmap = new Bitmap(ms))
                         {
-                            // The clone is independent of the stream disposed just after, and the
-                            // receiver owns it.
-                            _processFrame?.Invoke((Bitmap)bitmap.Clone());
+                            // The copy is drawn from the decoded pixels, so it is independent of the
+                            // stream disposed just after, and the receiver owns it.
+                            _processFrame?.Invoke(new Bitmap(bitmap));
                         }
                     }
                     catch (OutOfMemoryException)
